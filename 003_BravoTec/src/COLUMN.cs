@@ -1,0 +1,105 @@
+namespace BravoTec
+{
+
+    /// <summary>
+    /// Column numbers are shared with the component and must not change.
+    /// </summary>
+    public enum COLUMN
+    {
+        /// <summary>
+        /// Minus one means no column, so zero can stay a real column, the icon.
+        /// </summary>
+        COL_UNDEFINED = -1,
+        COL_ICON = 0,
+        COL_NO = 1,
+        COL_VEHICLE = 2,
+        COL_DATETIME = 3,
+        /// <summary>
+        /// Number 4 is unused, so the speed column is 5, not 4.
+        /// </summary>
+        COL_SPEED = 5,
+        COL_DURATION_HOUR = 6,
+        COL_DURATION_MINUTE = 7,
+        COL_DURATION_SECOND = 8,
+        COL_DAILY_DISTANCE = 9,
+        COL_ODOMETER = 10,
+        COL_STANDSTILL = 11,
+        COL_IDLING = 12,
+        COL_IGNTIME = 13,
+        COL_DISTANCE = 14,
+        COL_ADDRESS = 15,
+        COL_NODE_GROUP = 16,
+        COL_PKTTYPE = 17,
+        COL_VEHICLE_PHONE_NO = 18,
+        COL_DRIVER_PHONE_NO = 19,
+        COL_BELONGS_TO = 20,
+        COL_VEHICLE_TYPE = 21,
+        COL_VEHICLE_CLASS = 22,
+        COL_VEHICLE_BRAND = 23,
+        COL_VEHICLE_MODEL = 24,
+        COL_SCDRIVER = 25,
+        COL_LOAD = 26,
+        COL_LATITUDE = 27,
+        COL_LONGITUDE = 28,
+        COL_LICENSE_PLATE = 29,
+        COL_DRIVER = 30,
+        COL_CREW = 31,
+        COL_NODE = 32,
+        COL_CHARGE_PERCENT = 33,
+        COL_TEMPERATURE_SENSOR_1 = 34,
+        COL_TEMPERATURE_SENSOR_2 = 35,
+        COL_TEMPERATURE_SENSOR_3 = 36,
+        COL_TEMPERATURE_SENSOR_4 = 37,
+        COL_TEMPERATURE_SENSOR_1_DATE = 38,
+        COL_TEMPERATURE_SENSOR_2_DATE = 39,
+        COL_TEMPERATURE_SENSOR_3_DATE = 40,
+        COL_TEMPERATURE_SENSOR_4_DATE = 41,
+        COL_SOURCE = 42,
+        COL_TEMPERATURE = 43,
+        COL_HUMIDITY = 44,
+        COL_HUMIDITY_DATE = 45,
+        COL_DOOR_SENSOR_1 = 46,
+        COL_DOOR_SENSOR_2 = 47,
+        COL_DOOR_SENSOR_3 = 48,
+        COL_DOOR_SENSOR_4 = 49,
+        COL_DOOR_SENSOR_1_DATE = 50,
+        COL_DOOR_SENSOR_2_DATE = 51,
+        COL_DOOR_SENSOR_3_DATE = 52,
+        COL_DOOR_SENSOR_4_DATE = 53,
+        COL_ROUTE = 54,
+        COL_ROUTE_DEPARTURE = 55,
+        COL_ADDRESS_BUILDING_REGION = 56,
+        COL_ADDRESS_ROAD = 57,
+        COL_ADDRESS_NEIGHBOURHOOD = 58,
+        COL_ADDRESS_VILLAGE = 59,
+        COL_ADDRESS_POSTAL_CODE = 60,
+        COL_ADDRESS_TOWN = 61,
+        COL_ADDRESS_CITY = 62,
+        COL_ADDRESS_COUNTRY = 63,
+        COL_ADDRESS_LAKE_RIVER_SEA = 64,
+        COL_FUEL_LEVEL_PERCENT = 65,
+        COL_FUEL_LEVEL_LITRE = 66,
+        COL_LIQUID_LEVEL_PERCENT = 67,
+        COL_LIQUID_LEVEL_LITRE = 68,
+        COL_LIQUID_LEVEL_DATE = 69,
+        COL_ALTITUDE = 70,
+        COL_CELLINFO = 71,
+        COL_ENGINE_SPEED = 72,
+        COL_FUEL_DIFF = 73,
+        COL_POWER_LEVEL = 74,
+        COL_RFID = 75,
+        COL_TRAILERID = 76,
+        COL_MIXER_SPEED = 77,
+        COL_SERVICE_NO = 78,
+        COL_ROAD_SPEED_LIMIT = 79,
+        COL_DOUBLE_VALUE = 80,
+        COL_LAST_COMMUNICATION_DATETIME = 81,
+        COL_SIGNAL_LEVEL = 82,
+        COL_RADIO_STATUS = 83,
+        /// <summary>
+        /// Serves as an upper bound one past the last real column; a new column goes before it and
+        /// raises this value.
+        /// </summary>
+        COL_MAX_VALUE = 84,
+    }
+}

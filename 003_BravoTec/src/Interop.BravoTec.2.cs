@@ -12,7 +12,7 @@ namespace BravoTec {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     [System.Runtime.InteropServices.ComSourceInterfaces("BravoTec._IFleetmanEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("26947EDC-16DD-47D9-B4B9-226C80D4E07D")]
-    public class FleetmanClass : IFleetman, Fleetman, _IFleetmanEvents_Event {
+    public partial class FleetmanClass : IFleetman, Fleetman, _IFleetmanEvents_Event {
         
         /// <summary>
         /// Each DispId must match the component's type library, since late-bound callers and event
@@ -953,6 +953,10 @@ namespace BravoTec {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(273)]
         public virtual extern bool get_PlogExternal(int NodeIndex);
+        
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern int get_NodeType(int NodeIndex);
         
         /// <summary>
         /// The returned 64-bit ID is the value DeleteCustomMapObject expects.

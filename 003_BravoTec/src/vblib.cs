@@ -156,7 +156,7 @@ namespace BravoTec
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("BravoTec._ILoginEvents\0\0")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.GuidAttribute("B56E65F4-5BF1-4A0B-9AB3-33EB130E6BED")]
-    public class LoginClass : BravoTec.ILogin, BravoTec.Login, BravoTec._ILoginEvents_Event
+    public partial class LoginClass : BravoTec.ILogin, BravoTec.Login, BravoTec._ILoginEvents_Event
     {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

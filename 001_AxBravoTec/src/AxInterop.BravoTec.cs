@@ -10,8 +10,8 @@ namespace AxBravoTec
         /// </summary>
         public event _IFleetmanEvents_AddrSearchILResultEventHandler AddrSearchILResult
         {
-            add { AddHandlerTo(ref this.au, value); }
-            remove { RemoveHandlerFrom(ref this.au, value); }
+            add { AddHandlerTo(ref this.OnAddrSearchILResultEvent, value); }
+            remove { RemoveHandlerFrom(ref this.OnAddrSearchILResultEvent, value); }
         }
 
         /// <summary>
@@ -19,8 +19,8 @@ namespace AxBravoTec
         /// </summary>
         public event _IFleetmanEvents_AddrSearchILCEResultEventHandler AddrSearchILCEResult
         {
-            add { AddHandlerTo(ref this.av, value); }
-            remove { RemoveHandlerFrom(ref this.av, value); }
+            add { AddHandlerTo(ref this.OnAddrSearchILCEResultEvent, value); }
+            remove { RemoveHandlerFrom(ref this.OnAddrSearchILCEResultEvent, value); }
         }
 
         /// <summary>
@@ -28,8 +28,8 @@ namespace AxBravoTec
         /// </summary>
         public event _IFleetmanEvents_AddrSearchMAHALLEResultEventHandler AddrSearchMAHALLEResult
         {
-            add { AddHandlerTo(ref this.aw, value); }
-            remove { RemoveHandlerFrom(ref this.aw, value); }
+            add { AddHandlerTo(ref this.OnAddrSearchMAHALLEResultEvent, value); }
+            remove { RemoveHandlerFrom(ref this.OnAddrSearchMAHALLEResultEvent, value); }
         }
 
         /// <summary>
@@ -37,8 +37,8 @@ namespace AxBravoTec
         /// </summary>
         public event _IFleetmanEvents_AddrSearchYOLResultEventHandler AddrSearchYOLResult
         {
-            add { AddHandlerTo(ref this.ax, value); }
-            remove { RemoveHandlerFrom(ref this.ax, value); }
+            add { AddHandlerTo(ref this.OnAddrSearchYOLResultEvent, value); }
+            remove { RemoveHandlerFrom(ref this.OnAddrSearchYOLResultEvent, value); }
         }
 
         /// <summary>
@@ -46,8 +46,8 @@ namespace AxBravoTec
         /// </summary>
         public event _IFleetmanEvents_AddrGetListILResultEventHandler AddrGetListILResult
         {
-            add { AddHandlerTo(ref this.ay, value); }
-            remove { RemoveHandlerFrom(ref this.ay, value); }
+            add { AddHandlerTo(ref this.OnAddrGetListILResultEvent, value); }
+            remove { RemoveHandlerFrom(ref this.OnAddrGetListILResultEvent, value); }
         }
 
         /// <summary>
@@ -55,8 +55,8 @@ namespace AxBravoTec
         /// </summary>
         public event _IFleetmanEvents_AddrGetListILCEResultEventHandler AddrGetListILCEResult
         {
-            add { AddHandlerTo(ref this.az, value); }
-            remove { RemoveHandlerFrom(ref this.az, value); }
+            add { AddHandlerTo(ref this.OnAddrGetListILCEResultEvent, value); }
+            remove { RemoveHandlerFrom(ref this.OnAddrGetListILCEResultEvent, value); }
         }
 
         /// <summary>
@@ -64,8 +64,8 @@ namespace AxBravoTec
         /// </summary>
         public event _IFleetmanEvents_AddrGetListMAHALLEResultEventHandler AddrGetListMAHALLEResult
         {
-            add { AddHandlerTo(ref this.ba, value); }
-            remove { RemoveHandlerFrom(ref this.ba, value); }
+            add { AddHandlerTo(ref this.OnAddrGetListMAHALLEResultEvent, value); }
+            remove { RemoveHandlerFrom(ref this.OnAddrGetListMAHALLEResultEvent, value); }
         }
 
         /// <summary>
@@ -73,8 +73,8 @@ namespace AxBravoTec
         /// </summary>
         public event _IFleetmanEvents_AddrGetListYOLResultEventHandler AddrGetListYOLResult
         {
-            add { AddHandlerTo(ref this.bb, value); }
-            remove { RemoveHandlerFrom(ref this.bb, value); }
+            add { AddHandlerTo(ref this.OnAddrGetListYOLResultEvent, value); }
+            remove { RemoveHandlerFrom(ref this.OnAddrGetListYOLResultEvent, value); }
         }
 
         /// <summary>
@@ -82,8 +82,8 @@ namespace AxBravoTec
         /// </summary>
         public event _IFleetmanEvents_OpenCameraViewEventHandler OpenCameraView
         {
-            add { AddHandlerTo(ref this.bc, value); }
-            remove { RemoveHandlerFrom(ref this.bc, value); }
+            add { AddHandlerTo(ref this.OnOpenCameraViewEvent, value); }
+            remove { RemoveHandlerFrom(ref this.OnOpenCameraViewEvent, value); }
         }
 
         /// <summary>
@@ -91,8 +91,8 @@ namespace AxBravoTec
         /// </summary>
         public event _IFleetmanEvents_SMSReceivedEventHandler SMSReceived
         {
-            add { AddHandlerTo(ref this.bd, value); }
-            remove { RemoveHandlerFrom(ref this.bd, value); }
+            add { AddHandlerTo(ref this.OnSMSReceivedEvent, value); }
+            remove { RemoveHandlerFrom(ref this.OnSMSReceivedEvent, value); }
         }
 
         /// <summary>
@@ -100,8 +100,8 @@ namespace AxBravoTec
         /// </summary>
         public event _IFleetmanEvents_ReceivePacketFromUserEventHandler ReceivePacketFromUser
         {
-            add { AddHandlerTo(ref this.be, value); }
-            remove { RemoveHandlerFrom(ref this.be, value); }
+            add { AddHandlerTo(ref this.OnReceivePacketFromUserEvent, value); }
+            remove { RemoveHandlerFrom(ref this.OnReceivePacketFromUserEvent, value); }
         }
 
         /// <summary>
@@ -109,8 +109,8 @@ namespace AxBravoTec
         /// </summary>
         public event _IFleetmanEvents_NumberOfMapObjectsOnMapChangedEventHandler NumberOfMapObjectsOnMapChanged
         {
-            add { AddHandlerTo(ref this.bf, value); }
-            remove { RemoveHandlerFrom(ref this.bf, value); }
+            add { AddHandlerTo(ref this.OnNumberOfMapObjectsOnMapChangedEvent, value); }
+            remove { RemoveHandlerFrom(ref this.OnNumberOfMapObjectsOnMapChangedEvent, value); }
         }
 
         /// <summary>
@@ -118,8 +118,8 @@ namespace AxBravoTec
         /// </summary>
         public event System.EventHandler MapObjectPopupWindowClosed
         {
-            add { AddHandlerTo(ref this.bg, value); }
-            remove { RemoveHandlerFrom(ref this.bg, value); }
+            add { AddHandlerTo(ref this.OnMapObjectPopupWindowClosedEvent, value); }
+            remove { RemoveHandlerFrom(ref this.OnMapObjectPopupWindowClosedEvent, value); }
         }
 
         /// <summary>
@@ -127,8 +127,8 @@ namespace AxBravoTec
         /// </summary>
         public event _IFleetmanEvents_SelectedMapObjectChangedEventHandler SelectedMapObjectChanged
         {
-            add { AddHandlerTo(ref this.bh, value); }
-            remove { RemoveHandlerFrom(ref this.bh, value); }
+            add { AddHandlerTo(ref this.OnSelectedMapObjectChangedEvent, value); }
+            remove { RemoveHandlerFrom(ref this.OnSelectedMapObjectChangedEvent, value); }
         }
 
         /// <summary>
@@ -136,8 +136,8 @@ namespace AxBravoTec
         /// </summary>
         public event _IFleetmanEvents_AddressFindReplyEventHandler AddressFindReply
         {
-            add { AddHandlerTo(ref this.bi, value); }
-            remove { RemoveHandlerFrom(ref this.bi, value); }
+            add { AddHandlerTo(ref this.OnAddressFindReplyEvent, value); }
+            remove { RemoveHandlerFrom(ref this.OnAddressFindReplyEvent, value); }
         }
 
         /// <summary>
@@ -145,8 +145,8 @@ namespace AxBravoTec
         /// </summary>
         public event _IFleetmanEvents_AddNewMapObjectEventHandler AddNewMapObject
         {
-            add { AddHandlerTo(ref this.bj, value); }
-            remove { RemoveHandlerFrom(ref this.bj, value); }
+            add { AddHandlerTo(ref this.OnAddNewMapObjectEvent, value); }
+            remove { RemoveHandlerFrom(ref this.OnAddNewMapObjectEvent, value); }
         }
 
         /// <summary>
@@ -154,8 +154,8 @@ namespace AxBravoTec
         /// </summary>
         public event _IFleetmanEvents_RefreshRouteHistoryEventHandler RefreshRouteHistory
         {
-            add { AddHandlerTo(ref this.bk, value); }
-            remove { RemoveHandlerFrom(ref this.bk, value); }
+            add { AddHandlerTo(ref this.OnRefreshRouteHistoryEvent, value); }
+            remove { RemoveHandlerFrom(ref this.OnRefreshRouteHistoryEvent, value); }
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using BravoTec;
 
 namespace LanguageHelper
 {
@@ -182,9 +183,9 @@ namespace LanguageHelper
         };
 
         /// <summary>
-        /// Selects which table supplies labels for the current user. It starts as T, and because it
+        /// Selects which table supplies labels for the current user. It starts as TURKISH, and because it
         /// is a static field, a change applies to every reader in the process.
         /// </summary>
-        public static LANGUAGE_LIST m_nUserLanguage = LANGUAGE_LIST.T;
+        public static LANGUAGE_LIST m_nUserLanguage = LANGUAGE_LIST.TURKISH;
     }
 }

@@ -29,12 +29,9 @@ static class Program
         StandInSite.Connect(control.GetTransparentProxy(), new AxFleetmanEventMulticaster(fleetman), typeof(_IFleetmanEvents));
         fleetman.Connected += (sender, e) => Console.WriteLine("Connected");
         fleetman.MapClick += (sender, e) => Console.WriteLine($"MapClick {e.dLongitudeX.ToString(CultureInfo.InvariantCulture)} {e.dLatitudeY.ToString(CultureInfo.InvariantCulture)}");
-        int first = control.Calls.Count;
         fleetman.StartSession(args[0], int.Parse(args[1]), args[2], args[3], args[4], false);
-        foreach (KeyValuePair<string, object[]> call in control.Calls.GetRange(first, control.Calls.Count - first))
-        {
-            Console.WriteLine($"control called: {call.Key}({string.Join(", ", call.Value)})");
-        }
+        KeyValuePair<string, object[]> call = control.Calls[control.Calls.Count - 1];
+        Console.WriteLine($"control called: {call.Key}({string.Join(", ", call.Value)})");
         control.Fire(typeof(_IFleetmanEvents), "Connected");
         control.Fire(typeof(_IFleetmanEvents), "MapClick", longitude, latitude);
 

@@ -5,6 +5,10 @@ using AxBravoTec;
 using BravoTec;
 using Xunit;
 
+// Mono's runtime can crash when test classes load assemblies on parallel threads (seen in its
+// class loader), so the test classes run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 // J1 and J2: a program hosts the map control through AxFleetman; the site attaches the stand-in
 // control and advises the wrapper's multicaster on it, as the OLE container does on Windows.
 public class AxFleetmanTests

@@ -14,8 +14,9 @@ namespace ActiveX
     /// <summary>
     /// One object for every interface: GetTransparentProxy() casts to any of them, and each call
     /// made on it is recorded in Calls. A setter (a name that begins with set or Set) keeps its last
-    /// argument, and the getter of the same name and other arguments returns it; any other call
-    /// returns its return type's default, or a new stand-in where that type is an interface.
+    /// argument, and the getter of the same name and other arguments returns it; a setter and any
+    /// other call return their return type's default, or a new stand-in where that type is an
+    /// interface.
     /// IConnectionPointContainer hands out one connection point per event interface, and Fire
     /// calls an event on every sink advised there.
     /// </summary>
@@ -61,7 +62,7 @@ namespace ActiveX
             string name = call.MethodName;
             this.Calls.Add(new KeyValuePair<string, object[]>(name, args));
             Type returnType = ((MethodInfo)call.MethodBase).ReturnType;
-            object result = null;
+            object result = returnType.IsValueType && returnType != typeof(void) ? Activator.CreateInstance(returnType) : null;
             if (call.MethodBase.DeclaringType == typeof(IConnectionPointContainer) && name == "FindConnectionPoint")
             {
                 Guid iid = (Guid)args[0];
@@ -83,10 +84,6 @@ namespace ActiveX
             else if (returnType.IsInterface)
             {
                 result = new StandInControl().GetTransparentProxy();
-            }
-            else if (returnType.IsValueType && returnType != typeof(void))
-            {
-                result = Activator.CreateInstance(returnType);
             }
             return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
         }
